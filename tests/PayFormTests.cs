@@ -52,7 +52,7 @@ namespace NumberCheck.Tests
             using (var form = Open())
             {
                 Find<Button>(form, "buttonweinchat").PerformClick();
-                foreach (var click in new[] { 1, 2 })
+                for (int click = 0; click < 2; click++)
                 {
                     Find<Button>(form, "buttonzhifubao").PerformClick();
                     Assert.True(Find<PictureBox>(form, "pictureBoxzhi").Visible);
